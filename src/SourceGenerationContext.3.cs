@@ -220,6 +220,8 @@ internal partial class SourceGenerationContext : JsonSerializerContext
         }
     }
 
+    private JsonTypeInfo<Track>? _Track;
+
     public JsonTypeInfo<Track> Track
     {
         get
@@ -245,5 +247,14 @@ internal partial class SourceGenerationContext : JsonSerializerContext
 
         jsonTypeInfo.OriginatingResolver = this;
         return jsonTypeInfo;
+    }
+
+    /// <summary>
+    /// The members declared on Track are entries 1 to 45 of TrackSearchResultPropInit; entry 0 is
+    /// the search result's own Url.
+    /// </summary>
+    private static JsonPropertyInfo[] TrackPropInit(JsonSerializerOptions options)
+    {
+        return TrackSearchResultPropInit(options)[1..];
     }
 }

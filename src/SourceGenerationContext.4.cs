@@ -319,5 +319,55 @@ namespace SoundCloudExplode
             jsonTypeInfo.OriginatingResolver = this;
             return jsonTypeInfo;
         }
+
+        /// <summary>
+        /// The sixteen members of User, from UserPropInit, followed by the two that PlaylistUser
+        /// adds.
+        /// </summary>
+        private static JsonPropertyInfo[] PlaylistUserPropInit(JsonSerializerOptions options)
+        {
+            var properties = new JsonPropertyInfo[18];
+            UserPropInit(options).CopyTo(properties, 0);
+
+            var info16 = new JsonPropertyInfoValues<List<global::SoundCloudExplode.Users.CreatorSubscription>?>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::SoundCloudExplode.Users.PlaylistUser),
+                Converter = null,
+                Getter = static obj => ((global::SoundCloudExplode.Users.PlaylistUser)obj).CreatorSubscriptions,
+                Setter = static (obj, value) => ((global::SoundCloudExplode.Users.PlaylistUser)obj).CreatorSubscriptions = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "CreatorSubscriptions",
+                JsonPropertyName = "creator_subscriptions",
+            };
+
+            properties[16] = JsonMetadataServices.CreatePropertyInfo(options, info16);
+
+            var info17 = new JsonPropertyInfoValues<global::SoundCloudExplode.Playlists.Visuals?>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::SoundCloudExplode.Users.PlaylistUser),
+                Converter = null,
+                Getter = static obj => ((global::SoundCloudExplode.Users.PlaylistUser)obj).Visuals,
+                Setter = static (obj, value) => ((global::SoundCloudExplode.Users.PlaylistUser)obj).Visuals = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Visuals",
+                JsonPropertyName = "visuals",
+            };
+
+            properties[17] = JsonMetadataServices.CreatePropertyInfo(options, info17);
+
+            return properties;
+        }
     }
 }

@@ -12,6 +12,13 @@ namespace SoundCloudExplode
 {
     internal partial class SourceGenerationContext : JsonSerializerContext, IJsonTypeInfoResolver
     {
+        private JsonTypeInfo<User>? _User;
+
+        public JsonTypeInfo<User> User
+        {
+            get => _User ??= (JsonTypeInfo<User>)Options.GetTypeInfo(typeof(User));
+        }
+
         /// <summary>
         /// Builds the serialization metadata for User without runtime reflection. If the options
         /// carry a converter registered for User at runtime, that converter's metadata is used
@@ -470,7 +477,135 @@ namespace SoundCloudExplode
 
             writer.WriteEndArray();
         }
+
+        private JsonTypeInfo<CreatorSubscription> Create_CreatorSubscription(JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<CreatorSubscription>(options, out JsonTypeInfo<CreatorSubscription>? jsonTypeInfo))
+            {
+                JsonObjectInfoValues<CreatorSubscription> objectInfo = new()
+                {
+                    ObjectCreator = static () => new global::SoundCloudExplode.Users.CreatorSubscription(),
+                    ObjectWithParameterizedConstructorCreator = null,
+                    PropertyMetadataInitializer = _ => CreatorSubscriptionPropInit(options),
+                    ConstructorParameterMetadataInitializer = null,
+                    SerializeHandler = CreatorSubscriptionSerializeHandler
+                };
+
+                jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<CreatorSubscription>(options, objectInfo);
+                jsonTypeInfo.NumberHandling = null;
+            }
+
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+
+        private static JsonPropertyInfo[] CreatorSubscriptionPropInit(JsonSerializerOptions options)
+        {
+            JsonPropertyInfo[] properties = new JsonPropertyInfo[1];
+
+            JsonPropertyInfoValues<global::SoundCloudExplode.Users.Product?> propInit0 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::SoundCloudExplode.Users.CreatorSubscription),
+                Converter = null,
+                Getter = static obj => ((global::SoundCloudExplode.Users.CreatorSubscription)obj).Product,
+                Setter = static (obj, value) => ((global::SoundCloudExplode.Users.CreatorSubscription)obj).Product = value!,
+                IgnoreCondition = default,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Product",
+                JsonPropertyName = "product"
+            };
+
+            properties[0] = JsonMetadataServices.CreatePropertyInfo(options, propInit0);
+
+            return properties;
+        }
+
+        private void CreatorSubscriptionSerializeHandler(Utf8JsonWriter writer, CreatorSubscription? value)
+        {
+            if (value == null)
+            {
+                writer.WriteNullValue();
+                return;
+            }
+
+            writer.WriteStartObject();
+            writer.WritePropertyName(PropName_product);
+            ProductSerializeHandler(writer, value.Product);
+            writer.WriteEndObject();
+        }
+
+        private JsonTypeInfo<Product> Create_Product(JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<Product>(options, out JsonTypeInfo<Product>? jsonTypeInfo))
+            {
+                JsonObjectInfoValues<Product> objectInfo = new()
+                {
+                    ObjectCreator = static () => new global::SoundCloudExplode.Users.Product(),
+                    ObjectWithParameterizedConstructorCreator = null,
+                    PropertyMetadataInitializer = _ => ProductPropInit(options),
+                    ConstructorParameterMetadataInitializer = null,
+                    SerializeHandler = ProductSerializeHandler
+                };
+
+                jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<Product>(options, objectInfo);
+                jsonTypeInfo.NumberHandling = null;
+            }
+
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+
+        private static JsonPropertyInfo[] ProductPropInit(JsonSerializerOptions options)
+        {
+            JsonPropertyInfo[] properties = new JsonPropertyInfo[1];
+
+            JsonPropertyInfoValues<string?> propInit0 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::SoundCloudExplode.Users.Product),
+                Converter = null,
+                Getter = static obj => ((global::SoundCloudExplode.Users.Product)obj).Id,
+                Setter = static (obj, value) => ((global::SoundCloudExplode.Users.Product)obj).Id = value!,
+                IgnoreCondition = default,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Id",
+                JsonPropertyName = "id"
+            };
+
+            properties[0] = JsonMetadataServices.CreatePropertyInfo(options, propInit0);
+
+            return properties;
+        }
+
+        private void ProductSerializeHandler(Utf8JsonWriter writer, Product? value)
+        {
+            if (value == null)
+            {
+                writer.WriteNullValue();
+                return;
+            }
+
+            writer.WriteStartObject();
+            writer.WriteString(PropName_id, value.Id);
+            writer.WriteEndObject();
+        }
         
+        private JsonTypeInfo<List<Playlist>>? _ListPlaylist;
+
+        public JsonTypeInfo<List<Playlist>> ListPlaylist
+        {
+            get => _ListPlaylist ??= (JsonTypeInfo<List<Playlist>>)Options.GetTypeInfo(typeof(List<Playlist>));
+        }
+
         /// <summary>
         /// Metadata for a list of Playlist. It is built the same way as the other lists, with a
         /// runtime converter taking priority.
@@ -513,6 +648,282 @@ namespace SoundCloudExplode
                 // rather than a direct handler call. Any converter configured for Playlist is
                 // therefore used for every element.
                 JsonSerializer.Serialize(writer, value[i], Playlist);
+            }
+
+            writer.WriteEndArray();
+        }
+
+        private JsonTypeInfo<Playlist>? _Playlist;
+
+        public JsonTypeInfo<Playlist> Playlist
+        {
+            get => _Playlist ??= (JsonTypeInfo<Playlist>)Options.GetTypeInfo(typeof(Playlist));
+        }
+
+        /// <summary>
+        /// Like Track and PlaylistUser, Playlist has no fast-path writer and is always written
+        /// through its property metadata.
+        /// </summary>
+        private JsonTypeInfo<Playlist> Create_Playlist(JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<Playlist>(options, out JsonTypeInfo<Playlist>? jsonTypeInfo))
+            {
+                JsonObjectInfoValues<Playlist> objectInfo = new()
+                {
+                    ObjectCreator = static () => new global::SoundCloudExplode.Playlists.Playlist(),
+                    ObjectWithParameterizedConstructorCreator = null,
+                    PropertyMetadataInitializer = _ => PlaylistPropInit(options),
+                    ConstructorParameterMetadataInitializer = null,
+                    SerializeHandler = null
+                };
+
+                jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<Playlist>(options, objectInfo);
+                jsonTypeInfo.NumberHandling = null;
+            }
+
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+
+        private static JsonPropertyInfo[] PlaylistPropInit(JsonSerializerOptions options)
+        {
+            JsonPropertyInfo[] properties = new JsonPropertyInfo[6];
+
+            JsonPropertyInfoValues<long?> propInit0 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::SoundCloudExplode.Playlists.Playlist),
+                Converter = null,
+                Getter = static obj => ((global::SoundCloudExplode.Playlists.Playlist)obj).Id,
+                Setter = static (obj, value) => ((global::SoundCloudExplode.Playlists.Playlist)obj).Id = value!,
+                IgnoreCondition = default,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Id",
+                JsonPropertyName = "id"
+            };
+
+            properties[0] = JsonMetadataServices.CreatePropertyInfo(options, propInit0);
+
+            JsonPropertyInfoValues<global::SoundCloudExplode.Common.Kind> propInit1 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::SoundCloudExplode.Playlists.Playlist),
+                Converter = null,
+                Getter = static obj => ((global::SoundCloudExplode.Playlists.Playlist)obj).Kind,
+                Setter = static (obj, value) => ((global::SoundCloudExplode.Playlists.Playlist)obj).Kind = value!,
+                IgnoreCondition = default,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Kind",
+                JsonPropertyName = "kind"
+            };
+
+            properties[1] = JsonMetadataServices.CreatePropertyInfo(options, propInit1);
+
+            JsonPropertyInfoValues<string?> propInit2 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::SoundCloudExplode.Playlists.Playlist),
+                Converter = null,
+                Getter = static obj => ((global::SoundCloudExplode.Playlists.Playlist)obj).Title,
+                Setter = static (obj, value) => ((global::SoundCloudExplode.Playlists.Playlist)obj).Title = value!,
+                IgnoreCondition = default,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Title",
+                JsonPropertyName = "title"
+            };
+
+            properties[2] = JsonMetadataServices.CreatePropertyInfo(options, propInit2);
+
+            JsonPropertyInfoValues<global::System.Uri?> propInit3 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::SoundCloudExplode.Playlists.Playlist),
+                Converter = null,
+                Getter = static obj => ((global::SoundCloudExplode.Playlists.Playlist)obj).PermalinkUrl,
+                Setter = static (obj, value) => ((global::SoundCloudExplode.Playlists.Playlist)obj).PermalinkUrl = value!,
+                IgnoreCondition = default,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "PermalinkUrl",
+                JsonPropertyName = "permalink_url"
+            };
+
+            properties[3] = JsonMetadataServices.CreatePropertyInfo(options, propInit3);
+
+            JsonPropertyInfoValues<global::SoundCloudExplode.Users.PlaylistUser?> propInit4 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::SoundCloudExplode.Playlists.Playlist),
+                Converter = null,
+                Getter = static obj => ((global::SoundCloudExplode.Playlists.Playlist)obj).User,
+                Setter = static (obj, value) => ((global::SoundCloudExplode.Playlists.Playlist)obj).User = value!,
+                IgnoreCondition = default,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "User",
+                JsonPropertyName = "user"
+            };
+
+            properties[4] = JsonMetadataServices.CreatePropertyInfo(options, propInit4);
+
+            JsonPropertyInfoValues<List<global::SoundCloudExplode.Tracks.Track>?> propInit5 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::SoundCloudExplode.Playlists.Playlist),
+                Converter = null,
+                Getter = static obj => ((global::SoundCloudExplode.Playlists.Playlist)obj).Tracks,
+                Setter = static (obj, value) => ((global::SoundCloudExplode.Playlists.Playlist)obj).Tracks = value!,
+                IgnoreCondition = default,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Tracks",
+                JsonPropertyName = "tracks"
+            };
+
+            properties[5] = JsonMetadataServices.CreatePropertyInfo(options, propInit5);
+
+            return properties;
+        }
+
+        private JsonTypeInfo<PlaylistSearchResult>? _PlaylistSearchResult;
+
+        public JsonTypeInfo<PlaylistSearchResult> PlaylistSearchResult
+        {
+            get => _PlaylistSearchResult ??= (JsonTypeInfo<PlaylistSearchResult>)Options.GetTypeInfo(typeof(PlaylistSearchResult));
+        }
+
+        private JsonTypeInfo<PlaylistSearchResult> Create_PlaylistSearchResult(JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<PlaylistSearchResult>(options, out JsonTypeInfo<PlaylistSearchResult>? jsonTypeInfo))
+            {
+                JsonObjectInfoValues<PlaylistSearchResult> objectInfo = new()
+                {
+                    ObjectCreator = static () => new global::SoundCloudExplode.Search.PlaylistSearchResult(),
+                    ObjectWithParameterizedConstructorCreator = null,
+                    PropertyMetadataInitializer = _ => PlaylistSearchResultPropInit(options),
+                    ConstructorParameterMetadataInitializer = null,
+                    SerializeHandler = null
+                };
+
+                jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<PlaylistSearchResult>(options, objectInfo);
+                jsonTypeInfo.NumberHandling = null;
+            }
+
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+
+        /// <summary>
+        /// Url, declared on PlaylistSearchResult and only written, followed by the six members of
+        /// Playlist from PlaylistPropInit.
+        /// </summary>
+        private static JsonPropertyInfo[] PlaylistSearchResultPropInit(JsonSerializerOptions options)
+        {
+            JsonPropertyInfo[] properties = new JsonPropertyInfo[7];
+
+            JsonPropertyInfoValues<string> propInit0 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::SoundCloudExplode.Search.PlaylistSearchResult),
+                Converter = null,
+                Getter = static obj => ((global::SoundCloudExplode.Search.PlaylistSearchResult)obj).Url,
+                Setter = null,
+                IgnoreCondition = default,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Url",
+                JsonPropertyName = null
+            };
+
+            properties[0] = JsonMetadataServices.CreatePropertyInfo(options, propInit0);
+            PlaylistPropInit(options).CopyTo(properties, 1);
+
+            return properties;
+        }
+
+        private JsonTypeInfo<List<Track>>? _ListTrack;
+
+        public JsonTypeInfo<List<Track>> ListTrack
+        {
+            get => _ListTrack ??= (JsonTypeInfo<List<Track>>)Options.GetTypeInfo(typeof(List<Track>));
+        }
+
+        /// <summary>
+        /// Metadata for a list of Track. Track has no fast-path writer, so neither has its list.
+        /// </summary>
+        private JsonTypeInfo<List<Track>> Create_ListTrack(JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<List<Track>>(options, out JsonTypeInfo<List<Track>>? jsonTypeInfo))
+            {
+                JsonCollectionInfoValues<List<Track>> collectionInfo = new()
+                {
+                    ObjectCreator = static () => new List<global::SoundCloudExplode.Tracks.Track>(),
+                    SerializeHandler = null
+                };
+
+                jsonTypeInfo = JsonMetadataServices.CreateListInfo<List<Track>, Track>(options, collectionInfo);
+                jsonTypeInfo.NumberHandling = null;
+            }
+
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+
+        private JsonTypeInfo<List<Transcoding>> Create_ListTranscoding(JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<List<Transcoding>>(options, out JsonTypeInfo<List<Transcoding>>? jsonTypeInfo))
+            {
+                JsonCollectionInfoValues<List<Transcoding>> collectionInfo = new()
+                {
+                    ObjectCreator = static () => new List<global::SoundCloudExplode.Tracks.Transcoding>(),
+                    SerializeHandler = ListTranscodingSerializeHandler
+                };
+
+                jsonTypeInfo = JsonMetadataServices.CreateListInfo<List<Transcoding>, Transcoding>(options, collectionInfo);
+                jsonTypeInfo.NumberHandling = null;
+            }
+
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+
+        private void ListTranscodingSerializeHandler(Utf8JsonWriter writer, List<Transcoding>? value)
+        {
+            if (value == null)
+            {
+                writer.WriteNullValue();
+                return;
+            }
+
+            writer.WriteStartArray();
+
+            for (int i = 0; i < value.Count; i++)
+            {
+                TranscodingSerializeHandler(writer, value[i]);
             }
 
             writer.WriteEndArray();
@@ -561,6 +972,169 @@ namespace SoundCloudExplode
             }
 
             writer.WriteEndArray();
+        }
+
+        private JsonTypeInfo<Visuals> Create_Visuals(JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<Visuals>(options, out JsonTypeInfo<Visuals>? jsonTypeInfo))
+            {
+                JsonObjectInfoValues<Visuals> objectInfo = new()
+                {
+                    ObjectCreator = static () => new global::SoundCloudExplode.Playlists.Visuals(),
+                    ObjectWithParameterizedConstructorCreator = null,
+                    PropertyMetadataInitializer = _ => VisualsPropInit(options),
+                    ConstructorParameterMetadataInitializer = null,
+                    SerializeHandler = VisualsSerializeHandler
+                };
+
+                jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<Visuals>(options, objectInfo);
+                jsonTypeInfo.NumberHandling = null;
+            }
+
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+
+        private static JsonPropertyInfo[] VisualsPropInit(JsonSerializerOptions options)
+        {
+            JsonPropertyInfo[] properties = new JsonPropertyInfo[1];
+
+            JsonPropertyInfoValues<List<global::SoundCloudExplode.Playlists.Visual>?> propInit0 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::SoundCloudExplode.Playlists.Visuals),
+                Converter = null,
+                Getter = static obj => ((global::SoundCloudExplode.Playlists.Visuals)obj).Items,
+                Setter = static (obj, value) => ((global::SoundCloudExplode.Playlists.Visuals)obj).Items = value!,
+                IgnoreCondition = default,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Items",
+                JsonPropertyName = "visuals"
+            };
+
+            properties[0] = JsonMetadataServices.CreatePropertyInfo(options, propInit0);
+
+            return properties;
+        }
+
+        private void VisualsSerializeHandler(Utf8JsonWriter writer, Visuals? value)
+        {
+            if (value == null)
+            {
+                writer.WriteNullValue();
+                return;
+            }
+
+            writer.WriteStartObject();
+            writer.WritePropertyName(PropName_visuals);
+            ListVisualSerializeHandler(writer, value.Items);
+            writer.WriteEndObject();
+        }
+
+        private JsonTypeInfo<Visual> Create_Visual(JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<Visual>(options, out JsonTypeInfo<Visual>? jsonTypeInfo))
+            {
+                JsonObjectInfoValues<Visual> objectInfo = new()
+                {
+                    ObjectCreator = static () => new global::SoundCloudExplode.Playlists.Visual(),
+                    ObjectWithParameterizedConstructorCreator = null,
+                    PropertyMetadataInitializer = _ => VisualPropInit(options),
+                    ConstructorParameterMetadataInitializer = null,
+                    SerializeHandler = VisualSerializeHandler
+                };
+
+                jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<Visual>(options, objectInfo);
+                jsonTypeInfo.NumberHandling = null;
+            }
+
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+
+        private static JsonPropertyInfo[] VisualPropInit(JsonSerializerOptions options)
+        {
+            JsonPropertyInfo[] properties = new JsonPropertyInfo[3];
+
+            JsonPropertyInfoValues<string?> propInit0 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::SoundCloudExplode.Playlists.Visual),
+                Converter = null,
+                Getter = static obj => ((global::SoundCloudExplode.Playlists.Visual)obj).Urn,
+                Setter = static (obj, value) => ((global::SoundCloudExplode.Playlists.Visual)obj).Urn = value!,
+                IgnoreCondition = default,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "Urn",
+                JsonPropertyName = "urn"
+            };
+
+            properties[0] = JsonMetadataServices.CreatePropertyInfo(options, propInit0);
+
+            JsonPropertyInfoValues<long?> propInit1 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::SoundCloudExplode.Playlists.Visual),
+                Converter = null,
+                Getter = static obj => ((global::SoundCloudExplode.Playlists.Visual)obj).EntryTime,
+                Setter = static (obj, value) => ((global::SoundCloudExplode.Playlists.Visual)obj).EntryTime = value!,
+                IgnoreCondition = default,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "EntryTime",
+                JsonPropertyName = "entry_time"
+            };
+
+            properties[1] = JsonMetadataServices.CreatePropertyInfo(options, propInit1);
+
+            JsonPropertyInfoValues<global::System.Uri?> propInit2 = new()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::SoundCloudExplode.Playlists.Visual),
+                Converter = null,
+                Getter = static obj => ((global::SoundCloudExplode.Playlists.Visual)obj).VisualUrl,
+                Setter = static (obj, value) => ((global::SoundCloudExplode.Playlists.Visual)obj).VisualUrl = value!,
+                IgnoreCondition = default,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = default,
+                PropertyName = "VisualUrl",
+                JsonPropertyName = "visual_url"
+            };
+
+            properties[2] = JsonMetadataServices.CreatePropertyInfo(options, propInit2);
+
+            return properties;
+        }
+
+        private void VisualSerializeHandler(Utf8JsonWriter writer, Visual? value)
+        {
+            if (value == null)
+            {
+                writer.WriteNullValue();
+                return;
+            }
+
+            writer.WriteStartObject();
+            writer.WriteString(PropName_urn, value.Urn);
+            writer.WritePropertyName(PropName_entry_time);
+            JsonSerializer.Serialize(writer, value.EntryTime, NullableInt64);
+            writer.WritePropertyName(PropName_visual_url);
+            JsonSerializer.Serialize(writer, value.VisualUrl, Uri);
+            writer.WriteEndObject();
         }
     }
 }

@@ -1,7 +1,9 @@
 namespace SoundCloudExplode;
 
 using System;
+using System.Collections.Generic;
 using SoundCloudExplode.Common;
+using SoundCloudExplode.Playlists;
 using SoundCloudExplode.Search;
 using SoundCloudExplode.Tracks;
 using SoundCloudExplode.Users;
@@ -11,6 +13,325 @@ using System.Text.Json.Serialization.Metadata;
 
 internal partial class SourceGenerationContext : JsonSerializerContext, IJsonTypeInfoResolver
 {
+    private static readonly JsonSerializerOptions s_defaultOptions = new();
+
+    /// <summary>
+    /// The context over options of its own. They carry no converters, so the SerializeHandlers
+    /// below are the writers used with them.
+    /// </summary>
+    public static SourceGenerationContext Default { get; } = new SourceGenerationContext(new JsonSerializerOptions(s_defaultOptions));
+
+    /// <summary>
+    /// The options the SerializeHandlers were written for. Options that differ from these in a
+    /// way the handlers do not honour, such as a converter or a naming policy, are served through
+    /// the property metadata instead.
+    /// </summary>
+    protected override JsonSerializerOptions? GeneratedSerializerOptions { get; } = s_defaultOptions;
+
+    public SourceGenerationContext()
+        : base(null)
+    {
+    }
+
+    public SourceGenerationContext(JsonSerializerOptions options)
+        : base(options)
+    {
+    }
+
+    // The names the SerializeHandlers write, encoded once.
+    private static readonly JsonEncodedText PropName_Url = JsonEncodedText.Encode("Url");
+    private static readonly JsonEncodedText PropName_Title = JsonEncodedText.Encode("Title");
+    private static readonly JsonEncodedText PropName_artist = JsonEncodedText.Encode("artist");
+    private static readonly JsonEncodedText PropName_avatar_url = JsonEncodedText.Encode("avatar_url");
+    private static readonly JsonEncodedText PropName_badges = JsonEncodedText.Encode("badges");
+    private static readonly JsonEncodedText PropName_city = JsonEncodedText.Encode("city");
+    private static readonly JsonEncodedText PropName_contains_music = JsonEncodedText.Encode("contains_music");
+    private static readonly JsonEncodedText PropName_country_code = JsonEncodedText.Encode("country_code");
+    private static readonly JsonEncodedText PropName_duration = JsonEncodedText.Encode("duration");
+    private static readonly JsonEncodedText PropName_entry_time = JsonEncodedText.Encode("entry_time");
+    private static readonly JsonEncodedText PropName_first_name = JsonEncodedText.Encode("first_name");
+    private static readonly JsonEncodedText PropName_format = JsonEncodedText.Encode("format");
+    private static readonly JsonEncodedText PropName_full_name = JsonEncodedText.Encode("full_name");
+    private static readonly JsonEncodedText PropName_id = JsonEncodedText.Encode("id");
+    private static readonly JsonEncodedText PropName_kind = JsonEncodedText.Encode("kind");
+    private static readonly JsonEncodedText PropName_last_modified = JsonEncodedText.Encode("last_modified");
+    private static readonly JsonEncodedText PropName_last_name = JsonEncodedText.Encode("last_name");
+    private static readonly JsonEncodedText PropName_mime_type = JsonEncodedText.Encode("mime_type");
+    private static readonly JsonEncodedText PropName_permalink = JsonEncodedText.Encode("permalink");
+    private static readonly JsonEncodedText PropName_permalink_url = JsonEncodedText.Encode("permalink_url");
+    private static readonly JsonEncodedText PropName_preset = JsonEncodedText.Encode("preset");
+    private static readonly JsonEncodedText PropName_pro_unlimited = JsonEncodedText.Encode("pro_unlimited");
+    private static readonly JsonEncodedText PropName_product = JsonEncodedText.Encode("product");
+    private static readonly JsonEncodedText PropName_protocol = JsonEncodedText.Encode("protocol");
+    private static readonly JsonEncodedText PropName_quality = JsonEncodedText.Encode("quality");
+    private static readonly JsonEncodedText PropName_snipped = JsonEncodedText.Encode("snipped");
+    private static readonly JsonEncodedText PropName_transcodings = JsonEncodedText.Encode("transcodings");
+    private static readonly JsonEncodedText PropName_uri = JsonEncodedText.Encode("uri");
+    private static readonly JsonEncodedText PropName_url = JsonEncodedText.Encode("url");
+    private static readonly JsonEncodedText PropName_urn = JsonEncodedText.Encode("urn");
+    private static readonly JsonEncodedText PropName_username = JsonEncodedText.Encode("username");
+    private static readonly JsonEncodedText PropName_verified = JsonEncodedText.Encode("verified");
+    private static readonly JsonEncodedText PropName_visual_url = JsonEncodedText.Encode("visual_url");
+    private static readonly JsonEncodedText PropName_visuals = JsonEncodedText.Encode("visuals");
+
+    /// <summary>
+    /// The contract of a type that these options resolve, or null for a type the context does
+    /// not know.
+    /// </summary>
+    public override JsonTypeInfo? GetTypeInfo(Type type)
+    {
+        Options.TryGetTypeInfo(type, out JsonTypeInfo? typeInfo);
+        return typeInfo;
+    }
+
+    /// <summary>
+    /// Builds the contract of a known type for any options whose resolver is this context. A
+    /// null answer makes the serializer refuse the type with a NotSupportedException.
+    /// </summary>
+    JsonTypeInfo? IJsonTypeInfoResolver.GetTypeInfo(Type type, JsonSerializerOptions options)
+    {
+        if (type == typeof(Track))
+        {
+            return Create_Track(options);
+        }
+        if (type == typeof(TrackSearchResult))
+        {
+            return Create_TrackSearchResult(options);
+        }
+        if (type == typeof(PublisherMetadata))
+        {
+            return Create_PublisherMetadata(options);
+        }
+        if (type == typeof(Media))
+        {
+            return Create_Media(options);
+        }
+        if (type == typeof(Transcoding))
+        {
+            return Create_Transcoding(options);
+        }
+        if (type == typeof(Format))
+        {
+            return Create_Format(options);
+        }
+        if (type == typeof(User))
+        {
+            return Create_User(options);
+        }
+        if (type == typeof(UserSearchResult))
+        {
+            return Create_UserSearchResult(options);
+        }
+        if (type == typeof(Badges))
+        {
+            return Create_Badges(options);
+        }
+        if (type == typeof(PlaylistUser))
+        {
+            return Create_PlaylistUser(options);
+        }
+        if (type == typeof(CreatorSubscription))
+        {
+            return Create_CreatorSubscription(options);
+        }
+        if (type == typeof(Product))
+        {
+            return Create_Product(options);
+        }
+        if (type == typeof(Playlist))
+        {
+            return Create_Playlist(options);
+        }
+        if (type == typeof(PlaylistSearchResult))
+        {
+            return Create_PlaylistSearchResult(options);
+        }
+        if (type == typeof(Visuals))
+        {
+            return Create_Visuals(options);
+        }
+        if (type == typeof(Visual))
+        {
+            return Create_Visual(options);
+        }
+        if (type == typeof(List<Track>))
+        {
+            return Create_ListTrack(options);
+        }
+        if (type == typeof(List<Playlist>))
+        {
+            return Create_ListPlaylist(options);
+        }
+        if (type == typeof(List<Transcoding>))
+        {
+            return Create_ListTranscoding(options);
+        }
+        if (type == typeof(List<CreatorSubscription>))
+        {
+            return Create_ListCreatorSubscription(options);
+        }
+        if (type == typeof(List<Visual>))
+        {
+            return Create_ListVisual(options);
+        }
+        if (type == typeof(Kind))
+        {
+            return Create_Kind(options);
+        }
+        if (type == typeof(string))
+        {
+            return Create_String(options);
+        }
+        if (type == typeof(bool))
+        {
+            return Create_Boolean(options);
+        }
+        if (type == typeof(long))
+        {
+            return Create_Int64(options);
+        }
+        if (type == typeof(long?))
+        {
+            return Create_NullableInt64(options);
+        }
+        if (type == typeof(DateTimeOffset))
+        {
+            return Create_DateTimeOffset(options);
+        }
+        if (type == typeof(DateTimeOffset?))
+        {
+            return Create_NullableDateTimeOffset(options);
+        }
+        if (type == typeof(Uri))
+        {
+            return Create_Uri(options);
+        }
+        if (type == typeof(object))
+        {
+            return Create_Object(options);
+        }
+        if (type == typeof(JsonElement))
+        {
+            return Create_JsonElement(options);
+        }
+        return null;
+    }
+
+    /// <summary>
+    /// A converter registered on the options at run time for the type wins over the written-out
+    /// contract: the first one that can convert it is used, a factory expanded for the type.
+    /// </summary>
+    private static bool TryGetTypeInfoForRuntimeCustomConverter<TJsonMetadataType>(JsonSerializerOptions options, out JsonTypeInfo<TJsonMetadataType> jsonTypeInfo)
+    {
+        foreach (JsonConverter converter in options.Converters)
+        {
+            if (converter.CanConvert(typeof(TJsonMetadataType)))
+            {
+                jsonTypeInfo = JsonMetadataServices.CreateValueInfo<TJsonMetadataType>(options, ExpandConverter(typeof(TJsonMetadataType), converter, options));
+                return true;
+            }
+        }
+
+        jsonTypeInfo = null;
+        return false;
+    }
+
+    private static JsonConverter ExpandConverter(Type type, JsonConverter converter, JsonSerializerOptions options)
+    {
+        return converter is JsonConverterFactory factory ? factory.CreateConverter(type, options) : converter;
+    }
+
+    /// <summary>
+    /// The contract of a type written as one JSON value by the converter given, unless a
+    /// converter on the options wins.
+    /// </summary>
+    private JsonTypeInfo<T> Create_Value<T>(JsonSerializerOptions options, JsonConverter converter)
+    {
+        if (!TryGetTypeInfoForRuntimeCustomConverter<T>(options, out JsonTypeInfo<T> jsonTypeInfo))
+        {
+            jsonTypeInfo = JsonMetadataServices.CreateValueInfo<T>(options, converter);
+        }
+
+        jsonTypeInfo.OriginatingResolver = this;
+        return jsonTypeInfo;
+    }
+
+    // Kind is read and written by name through its own contract rather than through a converter
+    // on the options, which would keep the SerializeHandlers from being used.
+    private JsonTypeInfo<Kind> Create_Kind(JsonSerializerOptions options) => Create_Value<Kind>(options, ExpandConverter(typeof(Kind), new JsonStringEnumConverter<Kind>(), options));
+
+    private JsonTypeInfo<string> Create_String(JsonSerializerOptions options) => Create_Value<string>(options, JsonMetadataServices.StringConverter);
+
+    private JsonTypeInfo<bool> Create_Boolean(JsonSerializerOptions options) => Create_Value<bool>(options, JsonMetadataServices.BooleanConverter);
+
+    private JsonTypeInfo<long> Create_Int64(JsonSerializerOptions options) => Create_Value<long>(options, JsonMetadataServices.Int64Converter);
+
+    private JsonTypeInfo<long?> Create_NullableInt64(JsonSerializerOptions options) => Create_Value<long?>(options, JsonMetadataServices.GetNullableConverter<long>(options));
+
+    private JsonTypeInfo<DateTimeOffset> Create_DateTimeOffset(JsonSerializerOptions options) => Create_Value<DateTimeOffset>(options, JsonMetadataServices.DateTimeOffsetConverter);
+
+    private JsonTypeInfo<DateTimeOffset?> Create_NullableDateTimeOffset(JsonSerializerOptions options) => Create_Value<DateTimeOffset?>(options, JsonMetadataServices.GetNullableConverter<DateTimeOffset>(options));
+
+    private JsonTypeInfo<Uri> Create_Uri(JsonSerializerOptions options) => Create_Value<Uri>(options, JsonMetadataServices.UriConverter);
+
+    // An object member is read into a JsonElement, which is then written back through its contract.
+    private JsonTypeInfo<object> Create_Object(JsonSerializerOptions options) => Create_Value<object>(options, JsonMetadataServices.ObjectConverter);
+
+    private JsonTypeInfo<JsonElement> Create_JsonElement(JsonSerializerOptions options) => Create_Value<JsonElement>(options, JsonMetadataServices.JsonElementConverter);
+
+    private JsonTypeInfo<Uri>? _Uri;
+
+    public JsonTypeInfo<Uri> Uri
+    {
+        get => _Uri ??= (JsonTypeInfo<Uri>)Options.GetTypeInfo(typeof(Uri));
+    }
+
+    private JsonTypeInfo<long?>? _NullableInt64;
+
+    public JsonTypeInfo<long?> NullableInt64
+    {
+        get => _NullableInt64 ??= (JsonTypeInfo<long?>)Options.GetTypeInfo(typeof(long?));
+    }
+
+    private JsonTypeInfo<DateTimeOffset?>? _NullableDateTimeOffset;
+
+    public JsonTypeInfo<DateTimeOffset?> NullableDateTimeOffset
+    {
+        get => _NullableDateTimeOffset ??= (JsonTypeInfo<DateTimeOffset?>)Options.GetTypeInfo(typeof(DateTimeOffset?));
+    }
+
+    private JsonTypeInfo<Kind>? _Kind;
+
+    public JsonTypeInfo<Kind> Kind
+    {
+        get => _Kind ??= (JsonTypeInfo<Kind>)Options.GetTypeInfo(typeof(Kind));
+    }
+
+    private JsonTypeInfo<TrackSearchResult>? _TrackSearchResult;
+
+    public JsonTypeInfo<TrackSearchResult> TrackSearchResult
+    {
+        get => _TrackSearchResult ??= (JsonTypeInfo<TrackSearchResult>)Options.GetTypeInfo(typeof(TrackSearchResult));
+    }
+
+    private JsonTypeInfo<TrackSearchResult> Create_TrackSearchResult(JsonSerializerOptions options)
+    {
+        if (!TryGetTypeInfoForRuntimeCustomConverter<TrackSearchResult>(options, out JsonTypeInfo<TrackSearchResult> jsonTypeInfo))
+        {
+            JsonObjectInfoValues<TrackSearchResult> objectInfo = new()
+            {
+                ObjectCreator = () => new TrackSearchResult(),
+                PropertyMetadataInitializer = _ => TrackSearchResultPropInit(options),
+                SerializeHandler = null
+            };
+            jsonTypeInfo = JsonMetadataServices.CreateObjectInfo(options, objectInfo);
+            jsonTypeInfo.NumberHandling = null;
+        }
+
+        jsonTypeInfo.OriginatingResolver = this;
+        return jsonTypeInfo;
+    }
+
     /// <summary>
     /// Builds the serialization metadata for every JSON member of TrackSearchResult. Most members
     /// are declared on Track and reached through a cast to Track, so the same accessors work for a
